@@ -23,9 +23,11 @@ public class ElneRex_Rewaded_vieo_tk2d_final : MonoBehaviour {
 				// runs.
 				Destroy(GetComponent<ElneRex_Rewaded_vieo_tk2d_final>());
 				gameObjectRenderer.color = new Color(1,1,1,1);
-				Destroy(videoIcon); 
+				// The badge is blanked, not destroyed: Scene3's steps look every badge up by name.
+				videoIcon.GetComponent<SpriteRenderer>().sprite = null;
 				videoIcon = null;
-				gameObject.AddComponent(typeof(Scene3));
+				// The added Scene3 takes the scene's colours, which a heel's swatches need.
+				((Scene3)gameObject.AddComponent(typeof(Scene3))).colors2 = FindObjectOfType<Scene3>().colors2;
 				GetComponent<BoxCollider>().enabled = true;
 			}
 	}
@@ -76,10 +78,10 @@ public class ElneRex_Rewaded_vieo_tk2d_final : MonoBehaviour {
 				
 				gameObjectRenderer.color = new Color(1,1,1,1);
 				
-				Destroy(videoIcon); 
+				videoIcon.GetComponent<SpriteRenderer>().sprite = null;
 				videoIcon = null;
 				GetComponent<BoxCollider>().enabled = true;
-				gameObject.AddComponent(typeof(Scene3));
+				((Scene3)gameObject.AddComponent(typeof(Scene3))).colors2 = FindObjectOfType<Scene3>().colors2;
 				break;
 			case ShowResult.Skipped:
 				Debug.LogWarning ("------------------------Video was skipped - Do NOT reward the player-------------------------------");

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using UnityEngine.Advertisements.Android;
 using UnityEngine.UI;
 
 public class Scene3 : MonoBehaviour
@@ -25,12 +24,16 @@ public class Scene3 : MonoBehaviour
 		
 		
 		
+		        // A Scene3 that an item unlocked during the design adds keeps the steps made so far.
+		        if((GameObject.Find("button_top").GetComponent<tk2dButton>() as Behaviour).enabled)
+		        {
 		        GameManager.Instance.counter=0;
 		        GameManager.Instance.counter1=0;
 		        GameManager.Instance.countershoe=0;
 		
 		
 		        iTween.ScaleTo(GameObject.Find("button_top"),iTween.Hash("x",1,"y",1,"time",1f, "easetype", iTween.EaseType.linear,"looptype", iTween.LoopType.pingPong));
+		        }
 	        }
 
 	        /// <summary>
