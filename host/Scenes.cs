@@ -125,8 +125,9 @@ static class Scenes
 			Art("button_" + step);
 			buttons.Add(("button_" + step, "on" + step, null));
 		}
-		Art("outer-grid", shown: false).AddComponent<onmousedown>();
-		Named("outer-grid").AddComponent<BoxCollider>();
+		GameObject wheel = Art("outer-grid", shown: false);
+		wheel.AddComponent<onmousedown>();
+		wheel.AddComponent<BoxCollider>();
 		for (int a = 1; a <= 20; a++)
 		{
 			Item("top" + a, a >= 14 ? a : -1);

@@ -170,7 +170,7 @@ namespace UnityEngine
 					return;
 				}
 				Vector3 turned = Turn(value - parent.position, -parent.eulerAngles.z), by = parent.lossyScale;
-				localPos = new Vector3(Divide(turned.x, by.x), Divide(turned.y, by.y), Divide(turned.z, by.z));
+				localPos = Divide(turned, by);
 			}
 		}
 
@@ -187,9 +187,12 @@ namespace UnityEngine
 				position = worldPosition;
 				eulerAngles = worldAngles;
 				Vector3 by = value == null ? new Vector3(1, 1, 1) : value.lossyScale;
-				scale = new Vector3(Divide(worldScale.x, by.x), Divide(worldScale.y, by.y), Divide(worldScale.z, by.z));
+				scale = Divide(worldScale, by);
 			}
 		}
+
+		/// <summary>Axis by axis; a zero scale gives zero.</summary>
+		static Vector3 Divide(Vector3 a, Vector3 b) => new Vector3(Divide(a.x, b.x), Divide(a.y, b.y), Divide(a.z, b.z));
 
 		static float Divide(float a, float b) => b == 0 ? 0 : a / b;
 
