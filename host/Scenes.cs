@@ -55,9 +55,9 @@ static class Scenes
 		exit.moreFunOfMainPage = Named("more");
 		exit.buttonAudioSource = camera.AddComponent<AudioSource>();
 		exit.buttonClickSound = new AudioClip { name = "click" };
-		// The popup's Rate and More open the two addresses that Main opens.
-		exit.RateUs_Android = "https://play.google.com/store/apps/details?id=com.lorreno.shoe.designer.girls.game";
-		exit.MoreFun_Android = "https://play.google.com/store/search?q=lorreno";
+		// Placeholder addresses for the popup's Rate and More; they name no product or maker.
+		exit.RateUs_Android = "https://example.org/rate-us";
+		exit.MoreFun_Android = "https://example.org/more-games";
 		exit.arrayOfColors = Palette.Take(7).Select(c => (Color)c).ToArray();
 		Wire(camera, ("play", "play", 1), ("rate", "play", 2), ("more", "play", 3),
 			("yes", "YesButton", null), ("no", "NoButton", null), ("popup-rate", "rateButton", null), ("popup-more", "moreFunButton", null));

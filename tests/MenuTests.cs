@@ -51,10 +51,9 @@ public class MenuTests
 		Assert.False(popup.activeSelf);
 		Assert.All(new[] { "play", "rate", "more" }, button => Assert.True(Get(button).activeSelf));
 
-		Run("tap rate", "tap more");
-		string[] mainOpens = Printed.Split('\n').Where(l => l.StartsWith("open URL")).ToArray();
 		Run("key Escape", "tap popup-rate", "tap popup-more");
-		Assert.Equal(mainOpens, Printed.Split('\n').Where(l => l.StartsWith("open URL")).Skip(2).ToArray());
+		Assert.Equal(new[] { "open URL " + exit.RateUs_Android, "open URL " + exit.MoreFun_Android },
+			Printed.Split('\n').Where(l => l.StartsWith("open URL")).ToArray());
 		Assert.False(Engine.QuitRequested);
 		Run("tap yes");
 		Assert.True(Engine.QuitRequested);
