@@ -146,14 +146,14 @@ public static class Host
 		for (int start = 0; start < words.Length;)
 		{
 			int end = words.Length;
-			while (end > start && Named(string.Join(" ", words[start..end])) == null)
+			GameObject o = null;
+			while (end > start && (o = Named(string.Join(" ", words[start..end]))) == null)
 				end--;
 			if (end == start)
 			{
 				Engine.Print("no object named " + words[start++]);
 				continue;
 			}
-			GameObject o = Named(string.Join(" ", words[start..end]));
 			Transform t = o.transform;
 			Engine.Print($"{o.name}: {(o.activeSelf ? "active" : "inactive")}, tag {o.tag}, position {t.position}, local {t.localPosition}, scale {t.localScale}, rotation {t.rotation}, parent {(t.parent == null ? "none" : t.parent.name)}");
 			foreach (Component c in o.GetComponents<Component>().Where(c => !(c is Transform)))

@@ -8,17 +8,12 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		string objectName;
 		/// <summary>Destroy was called: the object gets no more calls.</summary>
 		internal bool destroying;
 		/// <summary>Gone, at the end of the frame in which Destroy was called.</summary>
 		internal bool destroyed;
 
-		public virtual string name
-		{
-			get => objectName;
-			set => objectName = value;
-		}
+		public virtual string name { get; set; }
 
 		public static implicit operator bool(Object o) => o is not null && !o.destroyed;
 
@@ -122,33 +117,17 @@ namespace UnityEngine
 	/// <summary>Rotation is turned about z alone when placing children; the other angles are kept as given.</summary>
 	public class Transform : Component
 	{
-		Vector3 localPos, localEuler;
-		Vector3 scale = new Vector3(1, 1, 1);
 		Transform parentTransform;
 		internal readonly List<Transform> children = new List<Transform>();
 
-		public Vector3 localPosition
-		{
-			get => localPos;
-			set => localPos = value;
-		}
-
-		public Vector3 localScale
-		{
-			get => scale;
-			set => scale = value;
-		}
-
-		public Vector3 localEulerAngles
-		{
-			get => localEuler;
-			set => localEuler = value;
-		}
+		public Vector3 localPosition { get; set; }
+		public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
+		public Vector3 localEulerAngles { get; set; }
 
 		public Vector3 eulerAngles
 		{
-			get => parent == null ? localEuler : parent.eulerAngles + localEuler;
-			set => localEuler = parent == null ? value : value - parent.eulerAngles;
+			get => parent == null ? localEulerAngles : parent.eulerAngles + localEulerAngles;
+			set => localEulerAngles = parent == null ? value : value - parent.eulerAngles;
 		}
 
 		public Quaternion rotation
@@ -157,21 +136,12 @@ namespace UnityEngine
 			set => eulerAngles = value.eulerAngles;
 		}
 
-		public Vector3 lossyScale => parent == null ? scale : Vector3.Scale(parent.lossyScale, scale);
+		public Vector3 lossyScale => parent == null ? localScale : Vector3.Scale(parent.lossyScale, localScale);
 
 		public Vector3 position
 		{
-			get => parent == null ? localPos : parent.position + Turn(Vector3.Scale(parent.lossyScale, localPos), parent.eulerAngles.z);
-			set
-			{
-				if (parent == null)
-				{
-					localPos = value;
-					return;
-				}
-				Vector3 turned = Turn(value - parent.position, -parent.eulerAngles.z), by = parent.lossyScale;
-				localPos = Divide(turned, by);
-			}
+			get => parent == null ? localPosition : parent.position + Turn(Vector3.Scale(parent.lossyScale, localPosition), parent.eulerAngles.z);
+			set => localPosition = parent == null ? value : Divide(Turn(value - parent.position, -parent.eulerAngles.z), parent.lossyScale);
 		}
 
 		/// <summary>Setting the parent keeps the world position, rotation and scale.</summary>
@@ -186,8 +156,7 @@ namespace UnityEngine
 				value?.children.Add(this);
 				position = worldPosition;
 				eulerAngles = worldAngles;
-				Vector3 by = value == null ? new Vector3(1, 1, 1) : value.lossyScale;
-				scale = Divide(worldScale, by);
+				localScale = value == null ? worldScale : Divide(worldScale, value.lossyScale);
 			}
 		}
 
