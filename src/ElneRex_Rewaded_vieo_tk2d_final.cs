@@ -44,9 +44,10 @@ public class ElneRex_Rewaded_vieo_tk2d_final : MonoBehaviour {
 	}
 
 	void Update(){
-		// Without a BoxCollider nothing is polled. Readiness is checked every frame, and the
-		// collider stays off while no ad is ready, so OnMouseDown cannot fire.
-		if(myBoxCollider){
+		// Without a BoxCollider, or once an unlock has let the badge go, nothing is polled.
+		// Readiness is checked every frame, and the collider stays off while no ad is ready, so
+		// OnMouseDown cannot fire.
+		if(myBoxCollider && videoIcon){
 			adAvailable = Advertisement.IsReady(placementId);// used to check if the ads are initialized and ready
 		
 			if (!adAvailable) {

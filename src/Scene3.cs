@@ -2232,10 +2232,8 @@ public class Scene3 : MonoBehaviour
 				// it alive carries the finished shoe into the next scene; play must run after f1
 				// or the parts are left behind and destroyed with this scene.
 				GameObject.DontDestroyOnLoad(GameObject.Find("import"));
-				// Application.LoadLevel(4) is called before the loading-scene request below; both
-				// scene loads take effect after this frame, so the Destroy calls and the
-				// SceneNumber assignment still run in the current scene first.
-				Application.LoadLevel(4);
+				// The loading-scene request below takes effect after this frame, so the Destroy
+				// calls and the SceneNumber assignment still run in the current scene first.
 				Destroy(GameObject.Find("flower_load"));
 				Destroy(GameObject.Find("heel_load"));
 				Destroy(GameObject.Find("top_load"));

@@ -588,8 +588,8 @@ public class cashscene : MonoBehaviour
         if (q == 2)
         {
             t1.text = " " + GameManager.Instance.value.ToString();
-            // cou is zeroed, so the next key starts a fresh entry and replaces the shown digit.
-            cou = 0;
+            // The shown digit counts as the first press, so the next key appends to it.
+            cou = 1;
 
         }
     }

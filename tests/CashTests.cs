@@ -87,16 +87,16 @@ public class CashTests
 	}
 
 	[Fact]
-	public void ClearOnceBlanksTwiceShowsTheFirstDigitAndANewEntryStarts()
+	public void ClearOnceBlanksTwiceShowsTheFirstDigitAndTheNextKeyAppends()
 	{
 		Start(4, Carried);
 		KeypadOn();
-		Run("tap 3", "tap 4", "tap clear-btn");
+		Run("tap 2", "tap 4", "tap clear-btn");
 		Assert.Equal(" ", Display);
 		Assert.False(Shown("hand00"));
 		Run("tap clear-btn");
-		Assert.Equal(" 3", Display);
-		Run("tap 2", "tap 0");
+		Assert.Equal(" 2", Display);
+		Run("tap 0");
 		Assert.Equal(" 20", Display);
 		Assert.True(ButtonOn("="));
 	}
