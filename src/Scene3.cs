@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using System.Runtime.CompilerServices;
 using UnityEngine.UI;
 
 public class Scene3 : MonoBehaviour
@@ -25,7 +24,7 @@ public class Scene3 : MonoBehaviour
 		
 		
 		        // A Scene3 that an item unlocked during the design adds keeps the steps made so far.
-		        if((GameObject.Find("button_top").GetComponent<tk2dButton>() as Behaviour).enabled)
+		        if(GameObject.Find("button_top").GetComponent<tk2dButton>().enabled)
 		        {
 		        GameManager.Instance.counter=0;
 		        GameManager.Instance.counter1=0;
@@ -50,7 +49,7 @@ public class Scene3 : MonoBehaviour
 			        GameObject.Find("videoButton ("+f+")").GetComponent<SpriteRenderer>().enabled=true;
 		        }
 		
-		        (GameObject.Find("button_top").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("button_top").GetComponent<tk2dButton>().enabled = false;
 		
 		        GameObject.Find("outer-grid").GetComponent<SpriteRenderer>().enabled=true;
 		
@@ -126,7 +125,7 @@ public class Scene3 : MonoBehaviour
 			        GameObject.Find("videoButton ("+f+")").GetComponent<SpriteRenderer>().enabled=true;
 		        }
 		
-		        (GameObject.Find("button_heel").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("button_heel").GetComponent<tk2dButton>().enabled = false;
 		
 		        iTween.ScaleTo(GameObject.Find("button_heel"),iTween.Hash("x",0.9090909f,"y",0.9090909f,"time",1f, "easetype", iTween.EaseType.linear));
 				
@@ -195,7 +194,7 @@ public class Scene3 : MonoBehaviour
 		        iTween.ScaleTo(GameObject.Find("button_flower"),iTween.Hash("x",0.9090909f,"y",0.9090909f,"time",1f, "easetype", iTween.EaseType.linear));
 				
 
-		        (GameObject.Find("button_flower").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("button_flower").GetComponent<tk2dButton>().enabled = false;
 		
 		        GameObject.Find("OK3").GetComponent<SpriteRenderer>().enabled=false;
 		        GameObject.Find("OK3").GetComponent<SpriteRenderer>().enabled=false;
@@ -253,7 +252,7 @@ public class Scene3 : MonoBehaviour
 		        GameObject.Find("videoButton (21)").GetComponent<SpriteRenderer>().enabled=true;
 		        GameObject.Find("videoButton (22)").GetComponent<SpriteRenderer>().enabled=true;
 		
-		        (GameObject.Find("button_texture").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("button_texture").GetComponent<tk2dButton>().enabled = false;
 
 		        iTween.ScaleTo(GameObject.Find("button_texture"),iTween.Hash("x",0.9090909f,"y",0.9090909f,"time",1f, "easetype", iTween.EaseType.linear));
 		
@@ -319,11 +318,11 @@ public class Scene3 : MonoBehaviour
 			        GameObject.Find("videoButton ("+f+")").GetComponent<SpriteRenderer>().enabled=true;
 		        }
 		
-		        (GameObject.Find("button_diamond").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("button_diamond").GetComponent<tk2dButton>().enabled = false;
 		
 		        iTween.ScaleTo(GameObject.Find("button_diamond"),iTween.Hash("x",0.9090909f,"y",0.9090909f,"time",1f, "easetype", iTween.EaseType.linear));
 		
-		        (GameObject.Find("OK2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK2").GetComponent<tk2dButton>().enabled = false;
 		        GameObject.Find("OK2").GetComponent<SpriteRenderer>().enabled=false;
 
 		        GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
@@ -381,14 +380,14 @@ public class Scene3 : MonoBehaviour
 		        }
 		
 		        iTween.Stop(GameObject.Find("button_buckle"));
-		        (GameObject.Find("button_buckle").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("button_buckle").GetComponent<tk2dButton>().enabled = false;
 
 		        GameObject.Find("click").GetComponent<AudioSource>().Play ();
 		        GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
 		        GameObject.Find("magic2").GetComponent<ParticleSystem>().Play();
 		
 		        GameObject.Find("OK1").GetComponent<SpriteRenderer>().enabled=false;
-		        (GameObject.Find("OK1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK1").GetComponent<tk2dButton>().enabled = false;
 		
 		        yield return new WaitForSeconds(0.1f);
 		
@@ -450,7 +449,7 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 
 
@@ -462,7 +461,7 @@ public class Scene3 : MonoBehaviour
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0051_1").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -484,14 +483,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0049_2").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -513,14 +512,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0047_3").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -542,14 +541,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0045_4").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -571,14 +570,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0043_5").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -600,14 +599,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0041_6").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -629,14 +628,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0039_7").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -658,14 +657,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0037_8").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -687,14 +686,14 @@ public class Scene3 : MonoBehaviour
 				for(int a=1;a<=20;a++)
 				{
 					GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-					(GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+					GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 				}
 				
 				for(int b=0;b<=9;b++)
 				{
 					GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0035_9").GetComponent<SpriteRenderer>().sprite;
 					GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-					(GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+					GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 					GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 				}
 			}
@@ -716,14 +715,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0033_10").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -745,14 +744,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0031_11").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -774,14 +773,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0029_12").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -803,14 +802,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0027_13").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -832,14 +831,14 @@ public class Scene3 : MonoBehaviour
 				for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0025_14").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -861,14 +860,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0023_15").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -890,14 +889,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0021_16").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -919,14 +918,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0019_17").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -948,14 +947,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0017_18").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -977,14 +976,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0015_19").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -1006,14 +1005,14 @@ public class Scene3 : MonoBehaviour
 		        for(int a=1;a<=20;a++)
 		        {
 			        GameObject.Find("top"+a).GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("top"+a).GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("top"+a).GetComponent<tk2dButton>().enabled = false;
 		        }
 		
 		        for(int b=0;b<=9;b++)
 		        {
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().sprite=GameObject.Find("top_0013_20").GetComponent<SpriteRenderer>().sprite;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<SpriteRenderer>().color=colors[b];
-			        (GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+			        GameObject.Find("obj1 ("+b+")").GetComponent<tk2dButton>().enabled = true;
 			        GameObject.Find("obj1 ("+b+")").GetComponent<BoxCollider>().enabled=true;
 		        }
 	        }
@@ -1159,16 +1158,16 @@ public class Scene3 : MonoBehaviour
 		        GameObject.Find("Wow").GetComponent<AudioSource>().Play();
 		        GameObject.Find("click").GetComponent<AudioSource>().Play ();
 		
-		        (GameObject.Find("OK").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK").GetComponent<tk2dButton>().enabled = false;
 		
 		        for(int a=0;a<=9;a++)
 		        {
 			        GameObject.Find("obj1 ("+a+")").GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("obj1 ("+a+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("obj1 ("+a+")").GetComponent<tk2dButton>().enabled = false;
 			        GameObject.Find("obj1 ("+a+")").GetComponent<BoxCollider>().enabled=false;
 		        }
 				
-				(GameObject.Find("button_heel").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+				GameObject.Find("button_heel").GetComponent<tk2dButton>().enabled = true;
 		
 		        iTween.ScaleTo(GameObject.Find("button_heel"),iTween.Hash("x",1,"y",1,"time",1f, "easetype", iTween.EaseType.linear,"looptype", iTween.LoopType.pingPong));
 	        }
@@ -1179,7 +1178,7 @@ public class Scene3 : MonoBehaviour
 	        /// </summary>
 	        public void onok1()
 	        {
-		        (GameObject.Find("OK1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK1").GetComponent<tk2dButton>().enabled = false;
 		
 		        GameObject.Find("Hit1").GetComponent<ParticleSystem>().Play();
 		        GameObject.Find("Wow").GetComponent<AudioSource>().Play();
@@ -1188,11 +1187,11 @@ public class Scene3 : MonoBehaviour
 		        for(int a=0;a<=9;a++)
 		        {
 			        GameObject.Find("obj2 ("+a+")").GetComponent<SpriteRenderer>().enabled=false;
-			        (GameObject.Find("obj2 ("+a+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+			        GameObject.Find("obj2 ("+a+")").GetComponent<tk2dButton>().enabled = false;
 			        GameObject.Find("obj2 ("+a+")").GetComponent<BoxCollider>().enabled=false;
 		        }
 		        
-				(GameObject.Find("button_buckle").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+				GameObject.Find("button_buckle").GetComponent<tk2dButton>().enabled = true;
 		        iTween.ScaleTo(GameObject.Find("button_buckle"),iTween.Hash("x",1,"y",1,"time",1f, "easetype", iTween.EaseType.linear,"looptype", iTween.LoopType.pingPong));
 
 	        }
@@ -1203,37 +1202,37 @@ public class Scene3 : MonoBehaviour
 	        /// </summary>
 	        public void onok2()
 	        {
-		        (GameObject.Find("OK2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK2").GetComponent<tk2dButton>().enabled = false;
 		
 		        GameObject.Find("Hit1").GetComponent<ParticleSystem>().Play();
 		        GameObject.Find("Wow").GetComponent<AudioSource>().Play();
 		        GameObject.Find("click").GetComponent<AudioSource>().Play ();
 		
-		        (GameObject.Find("button_diamond").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+		        GameObject.Find("button_diamond").GetComponent<tk2dButton>().enabled = true;
 		        iTween.ScaleTo(GameObject.Find("button_diamond"),iTween.Hash("x",1,"y",1,"time",1f, "easetype", iTween.EaseType.linear,"looptype", iTween.LoopType.pingPong));
 	        }
 
 	        public void onok3()
 	        {
-		        (GameObject.Find("OK3").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK3").GetComponent<tk2dButton>().enabled = false;
 		
 		        GameObject.Find("Hit1").GetComponent<ParticleSystem>().Play();
 		        GameObject.Find("Wow").GetComponent<AudioSource>().Play();
 		        GameObject.Find("click").GetComponent<AudioSource>().Play ();
 		
-		        (GameObject.Find("button_flower").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+		        GameObject.Find("button_flower").GetComponent<tk2dButton>().enabled = true;
 		        iTween.ScaleTo(GameObject.Find("button_flower"),iTween.Hash("x",1,"y",1,"time",1f, "easetype", iTween.EaseType.linear,"looptype", iTween.LoopType.pingPong));
 	        }
 
 	        public void onok4()
 	        {
-		        (GameObject.Find("OK4").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("OK4").GetComponent<tk2dButton>().enabled = false;
 		
 		        GameObject.Find("Hit1").GetComponent<ParticleSystem>().Play();
 		        GameObject.Find("Wow").GetComponent<AudioSource>().Play();
 		        GameObject.Find("click").GetComponent<AudioSource>().Play ();
 		
-		        (GameObject.Find("button_texture").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+		        GameObject.Find("button_texture").GetComponent<tk2dButton>().enabled = true;
 		        iTween.ScaleTo(GameObject.Find("button_texture"),iTween.Hash("x",1,"y",1,"time",1f, "easetype", iTween.EaseType.linear,"looptype", iTween.LoopType.pingPong));
 	        }
 
@@ -1246,17 +1245,17 @@ public class Scene3 : MonoBehaviour
 		        GameObject.Find("videoButton (36)").GetComponent<SpriteRenderer>().enabled=false;
 		        GameObject.Find("videoButton (37)").GetComponent<SpriteRenderer>().enabled=false;
 		        GameObject.Find("videoButton (38)").GetComponent<SpriteRenderer>().enabled=false;
-		        (GameObject.Find("circle-part ("+0+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+1+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+2+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+3+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+4+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+5+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+6+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+7+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+8+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("circle-part ("+9+")").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-		        (GameObject.Find("OK5").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+		        GameObject.Find("circle-part ("+0+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+1+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+2+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+3+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+4+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+5+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+6+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+7+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+8+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("circle-part ("+9+")").GetComponent<tk2dButton>().enabled = false;
+		        GameObject.Find("OK5").GetComponent<tk2dButton>().enabled = false;
 		
 		
 		        GameObject.Find("Hit1").GetComponent<ParticleSystem>().Play();
@@ -1456,11 +1455,11 @@ public class Scene3 : MonoBehaviour
 		        GameObject.Find("particles").GetComponent<AudioSource>().Play ();
 				GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
 				GameObject.Find("magic2").GetComponent<ParticleSystem>().Play();
-				(GameObject.Find("texture1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture3").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture4").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture5").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+				GameObject.Find("texture1").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture2").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture3").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture4").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture5").GetComponent<tk2dButton>().enabled = false;
 				for(int a=1;a<=5;a++)
 				{
 					GameObject.Find("texture"+a).GetComponent<SpriteRenderer>().enabled=false;
@@ -1471,7 +1470,7 @@ public class Scene3 : MonoBehaviour
 				for(int b=0;b<=9;b++)
 				{
 					GameObject.Find("circle-part ("+b+")").GetComponent<SpriteRenderer>().enabled=true;
-					(GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+					GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>().enabled = true;
 				}
 		        // Only the pattern sprite matching the chosen upper is shown; set t is texture1,
 		        // tt is texture2, and so on up to ttttt for texture5. A countershoe of 0 shows
@@ -1575,11 +1574,11 @@ public class Scene3 : MonoBehaviour
 			        GameObject.Find("particles").GetComponent<AudioSource>().Play ();
 				GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
 				GameObject.Find("magic2").GetComponent<ParticleSystem>().Play();
-				(GameObject.Find("texture1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture3").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture4").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture5").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+				GameObject.Find("texture1").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture2").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture3").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture4").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture5").GetComponent<tk2dButton>().enabled = false;
 				for(int a=1;a<=5;a++)
 				{
 					GameObject.Find("texture"+a).GetComponent<SpriteRenderer>().enabled=false;
@@ -1587,7 +1586,7 @@ public class Scene3 : MonoBehaviour
 				for(int b=0;b<=9;b++)
 				{
 					GameObject.Find("circle-part ("+b+")").GetComponent<SpriteRenderer>().enabled=true;
-					(GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+					GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>().enabled = true;
 				}
 		        if(GameManager.Instance.countershoe==1)
 		        {
@@ -1688,11 +1687,11 @@ public class Scene3 : MonoBehaviour
 				GameObject.Find("circle-part ("+9+")").GetComponent<BoxCollider>().enabled=true;
 				GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
 				GameObject.Find("magic2").GetComponent<ParticleSystem>().Play();
-				(GameObject.Find("texture1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture3").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture4").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture5").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+				GameObject.Find("texture1").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture2").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture3").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture4").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture5").GetComponent<tk2dButton>().enabled = false;
 				for(int a=1;a<=5;a++)
 				{
 					GameObject.Find("texture"+a).GetComponent<SpriteRenderer>().enabled=false;
@@ -1700,7 +1699,7 @@ public class Scene3 : MonoBehaviour
 				for(int b=0;b<=9;b++)
 				{
 					GameObject.Find("circle-part ("+b+")").GetComponent<SpriteRenderer>().enabled=true;
-					(GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+					GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>().enabled = true;
 				}
 		        if(GameManager.Instance.countershoe==1)
 		        {
@@ -1800,11 +1799,11 @@ public class Scene3 : MonoBehaviour
 				GameObject.Find("videoButton (22)").GetComponent<SpriteRenderer>().enabled=false;
 				GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
 				GameObject.Find("magic2").GetComponent<ParticleSystem>().Play();
-				(GameObject.Find("texture1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture3").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture4").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture5").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+				GameObject.Find("texture1").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture2").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture3").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture4").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture5").GetComponent<tk2dButton>().enabled = false;
 		        GameObject.Find("particles").GetComponent<AudioSource>().Play ();
 				for(int a=1;a<=5;a++)
 				{
@@ -1813,7 +1812,7 @@ public class Scene3 : MonoBehaviour
 				for(int b=0;b<=9;b++)
 				{
 					GameObject.Find("circle-part ("+b+")").GetComponent<SpriteRenderer>().enabled=true;
-					(GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+					GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>().enabled = true;
 				}
 		        if(GameManager.Instance.countershoe==1)
 		        {
@@ -1914,11 +1913,11 @@ public class Scene3 : MonoBehaviour
 				GameObject.Find("particles").GetComponent<AudioSource>().Play ();
 				GameObject.Find("magic1").GetComponent<ParticleSystem>().Play();
 				GameObject.Find("magic2").GetComponent<ParticleSystem>().Play();
-				(GameObject.Find("texture1").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture2").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture3").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture4").GetComponent<tk2dButton>() as Behaviour).enabled = false;
-				(GameObject.Find("texture5").GetComponent<tk2dButton>() as Behaviour).enabled = false;
+				GameObject.Find("texture1").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture2").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture3").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture4").GetComponent<tk2dButton>().enabled = false;
+				GameObject.Find("texture5").GetComponent<tk2dButton>().enabled = false;
 				for(int a=1;a<=5;a++)
 				{
 					GameObject.Find("texture"+a).GetComponent<SpriteRenderer>().enabled=false;
@@ -1926,7 +1925,7 @@ public class Scene3 : MonoBehaviour
 				for(int b=0;b<=9;b++)
 				{
 					GameObject.Find("circle-part ("+b+")").GetComponent<SpriteRenderer>().enabled=true;
-					(GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>() as Behaviour).enabled = true;
+					GameObject.Find("circle-part ("+b+")").GetComponent<tk2dButton>().enabled = true;
 				}
 		        if(GameManager.Instance.countershoe==1)
 		        {
