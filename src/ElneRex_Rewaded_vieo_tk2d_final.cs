@@ -27,7 +27,7 @@ public class ElneRex_Rewaded_vieo_tk2d_final : MonoBehaviour {
 				videoIcon.GetComponent<SpriteRenderer>().sprite = null;
 				videoIcon = null;
 				// The added Scene3 takes the scene's colours, which a heel's swatches need.
-				((Scene3)gameObject.AddComponent(typeof(Scene3))).colors2 = FindObjectOfType<Scene3>().colors2;
+				gameObject.AddComponent<Scene3>().colors2 = FindObjectOfType<Scene3>().colors2;
 				GetComponent<BoxCollider>().enabled = true;
 			}
 	}
@@ -82,7 +82,7 @@ public class ElneRex_Rewaded_vieo_tk2d_final : MonoBehaviour {
 				videoIcon.GetComponent<SpriteRenderer>().sprite = null;
 				videoIcon = null;
 				GetComponent<BoxCollider>().enabled = true;
-				((Scene3)gameObject.AddComponent(typeof(Scene3))).colors2 = FindObjectOfType<Scene3>().colors2;
+				gameObject.AddComponent<Scene3>().colors2 = FindObjectOfType<Scene3>().colors2;
 				break;
 			case ShowResult.Skipped:
 				Debug.LogWarning ("------------------------Video was skipped - Do NOT reward the player-------------------------------");
