@@ -22,10 +22,10 @@ public class cashscene : MonoBehaviour
    /// The static counters outlive a reload of this scene, so Start must zero them before each
    /// round.
    /// </summary>
-   static int zz=0;
+   static int offPresses=0;
    int wounter=0;
    public Text t1;
-    static  int cou=0;
+    static  int keyPresses=0;
 
     public int check;
    
@@ -37,7 +37,7 @@ public class cashscene : MonoBehaviour
     public int word1 = 0;
    
     
-    static int q=0;
+    static int clearPresses=0;
     static  int q1 = 0;
   
     static int help =0;
@@ -62,14 +62,14 @@ public class cashscene : MonoBehaviour
     }
 	void Start () 
     {
-        zz = 0;
+        offPresses = 0;
         wounter = 0;
-        cou = 0;
+        keyPresses = 0;
         check = 0;
         check3 = 0;
         word= 0 ;
         word1 = 0;
-        q = 0;
+        clearPresses = 0;
         q1 = 0;
         help = 0;
         last1 = 0;
@@ -117,16 +117,16 @@ public class cashscene : MonoBehaviour
 
 
     /// <summary>
-    /// zz counts calls, and only the first runs the sequence. The cake slides in over 2 s, and the
-    /// keypad and clear button are enabled 3 s after it starts, 1 s after it arrives.
+    /// offPresses counts calls, and only the first runs the sequence. The cake slides in over 2 s,
+    /// and the keypad and clear button are enabled 3 s after it starts, 1 s after it arrives.
     /// </summary>
     IEnumerator offn()
     {
         GameObject.Find("gisund").GetComponent<AudioSource>().Stop();
             GameObject.Find("g1").GetComponent<ParticleSystem>().Stop();
         GameObject.Find("clicksound").GetComponent<AudioSource>().Play();
-        zz++;
-            if (zz == 1)
+        offPresses++;
+            if (offPresses == 1)
             {
                 GameObject.Find("of").GetComponent<tk2dButton>().enabled = false;
                 GameObject.Find("hand0").GetComponent<SpriteRenderer>().enabled = false;
@@ -154,9 +154,9 @@ public class cashscene : MonoBehaviour
       
     }
     /// <summary>
-    /// Keypad handler. Digits 1 to 9 map to themselves and 10 means the 0 key. cou counts presses
-    /// since the last clear. Press one shows a digit, press two appends one, and later presses
-    /// change nothing until cler_btn resets cou.
+    /// Keypad handler. Digits 1 to 9 map to themselves and 10 means the 0 key. keyPresses counts
+    /// presses since the last clear. Press one shows a digit, press two appends one, and later
+    /// presses change nothing until cler_btn resets keyPresses.
     /// </summary>
     public void twofun(int digit)
 
@@ -167,10 +167,10 @@ public class cashscene : MonoBehaviour
     
         GameObject.Find("clicksound").GetComponent<AudioSource>().Play();
         
-        cou++;
+        keyPresses++;
        
         
-          if (cou == 1 )
+          if (keyPresses == 1 )
           
             {
                 
@@ -193,7 +193,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -208,7 +208,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -221,7 +221,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -235,7 +235,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -248,7 +248,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
                     case 6:
@@ -260,7 +260,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -273,7 +273,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
                     case 8:
@@ -285,7 +285,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -299,7 +299,7 @@ public class cashscene : MonoBehaviour
                         GameManager.Instance.value = GameManager.Instance.timer;
 
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
 
 
@@ -310,14 +310,13 @@ public class cashscene : MonoBehaviour
                         t1.text = " " + GameManager.Instance.timer.ToString();
                         GameManager.Instance.value = GameManager.Instance.timer;
 
-                        q = 0;
+                        clearPresses = 0;
                         break;
                 }
 
 
 
-                string s3 = t1.text;
-                check3 = int.Parse(s3);
+                check3 = int.Parse(t1.text);
                 // The target price starts with 2. The hint hand00 stays visible until that digit
                 // is entered.
                 if(check3  == 2)
@@ -330,7 +329,7 @@ public class cashscene : MonoBehaviour
        
 
         }
-        if(cou ==2)
+        if(keyPresses ==2)
         {
             switch (digit)
             {
@@ -344,7 +343,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -357,7 +356,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -368,7 +367,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -380,7 +379,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -391,7 +390,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
                 case 6:
@@ -401,7 +400,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -412,7 +411,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
                 case 8:
@@ -422,7 +421,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -434,7 +433,7 @@ public class cashscene : MonoBehaviour
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
 
 
@@ -444,12 +443,11 @@ public class cashscene : MonoBehaviour
 
                     t1.text = " " + GameManager.Instance.value + GameManager.Instance.timer.ToString();
 
-                    q = 0;
+                    clearPresses = 0;
                     break;
             }
 
-            string s3 = t1.text;
-            check = int.Parse(s3);
+            check = int.Parse(t1.text);
           
             // Only the exact entry "2" then "0" reaches cal. "1" then "9", for example, shows 19
             // and does nothing more.
@@ -569,27 +567,28 @@ public class cashscene : MonoBehaviour
 
     }
     /// <summary>
-    /// q counts clear presses since the last recognised digit, because every digit press resets q
-    /// to 0. The first press blanks the display, and the second shows the stored first digit again.
+    /// clearPresses counts clear presses since the last recognised digit, because every digit press
+    /// resets it to 0. The first press blanks the display, and the second shows the stored first
+    /// digit again.
     /// </summary>
     public void cler_btn()
     {
         GameObject.Find("hand00").GetComponent<SpriteRenderer>().enabled = false;
         GameObject.Find("clicksound").GetComponent<AudioSource>().Play();
-        q++;
-        if (q == 1)
+        clearPresses++;
+        if (clearPresses == 1)
         {
             if (check3 == 1 || check3 == 2 || check3 == 3 || check3 == 4 || check3 == 5 || check3 == 6 || check3 == 7 || check3 == 8 || check3 == 9 || check3 == 0)
             {
                 t1.text = " ";
-                cou = 0;
+                keyPresses = 0;
             }
         }
-        if (q == 2)
+        if (clearPresses == 2)
         {
             t1.text = " " + GameManager.Instance.value.ToString();
             // The shown digit counts as the first press, so the next key appends to it.
-            cou = 1;
+            keyPresses = 1;
 
         }
     }
